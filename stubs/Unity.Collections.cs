@@ -1,0 +1,4 @@
+// Stand-in for the Unity engine's namespace of this name.
+namespace Unity.Collections
+{
+}
